@@ -1,0 +1,10 @@
+namespace Brirelia.BuildingBlocks.CrossCutting
+{
+    /// <summary>
+    /// The constraint lets callers use a derived tenant type without casting.
+    /// </summary>
+    public interface ITenantAccessor<T> where T : Tenant
+    {
+        T Tenant { get; set; }
+    }
+}
