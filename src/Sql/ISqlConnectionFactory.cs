@@ -8,5 +8,5 @@ namespace Brirelia.BuildingBlocks.CrossCutting.Sql
     public interface ISqlConnectionFactory
     {
         SqlConnection CreateConnection(string connectionString);
-    };
+    }
 }

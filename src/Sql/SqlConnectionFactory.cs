@@ -9,5 +9,5 @@ namespace Brirelia.BuildingBlocks.CrossCutting.Sql
     public class SqlConnectionFactory : ISqlConnectionFactory
     {
         public SqlConnection CreateConnection(string connectionString) => new SqlConnection(connectionString);
-    };
+    }
 }
